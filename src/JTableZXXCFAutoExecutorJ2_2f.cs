@@ -1,5 +1,3 @@
-using Beldevo.Year_2018_Rep.JRuleLib;
-
 namespace Beldevo.Year_2018_Rep.JTableLibCollection
 {
     /// <summary>

@@ -1,7 +1,6 @@
 using Beldevo.Year_2018_Rep.Common;
 using Beldevo.Year_2018_Rep.JTableLibUnity;
 using Beldevo.Year_2018_Rep.Model;
-using Beldevo.Year_2018_Rep.Unity;
 
 using log4net;
 using RulesEngine;
