@@ -92,7 +92,7 @@ namespace Beldevo.Year_2018_Rep.JTableLibCollection
 
             SplitCell(this["$j2_3[17,5]$"], true, "nczzjzg", false, WPJZGS[411], WPJZGS[413], WPJZGS[61]);
 
-            SplitBothCellAndQiZhongAndChildren(true, this["$j2_3[16,5]$"], this["$j2_3[17,5]$"]);
+            SplitBothCellAndQiZhongAndChildren(true, this["$j2_3[16,5]$"], "nmbzwcqpyry", false, this["$j2_3[17,5]$"]);
 
             Addition(this["$j2_3[3,5]$"], this["$j2_3[4,5]$"], this["$j2_3[5,5]$"], this["$j2_3[6,5]$"], this["$j2_3[7,5]$"], this["$j2_3[8,5]$"], this["$j2_3[9,5]$"], this["$j2_3[10,5]$"], this["$j2_3[11,5]$"], this["$j2_3[12,5]$"], this["$j2_3[13,5]$"], this["$j2_3[14,5]$"], this["$j2_3[15,5]$"], this["$j2_3[16,5]$"]);
 

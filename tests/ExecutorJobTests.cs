@@ -69,6 +69,13 @@ namespace Beldevo.Year_2018_Rep.Tests
             AssertSum(j2_3, "$j2_3[16,2]$", "$j2_3[16,3]$", "$j2_3[16,6]$");
             Assert.Equal(4, Kinds(j2_3, "$j2_3[91,2]$").Sum(), 6);
             AssertKinds(j2_3f, "$j2_3f[4,1]$", linkedBefore);
+            // Row 16 holds row 17 and hands its rest (20 - 10) out by "nmbzwcqpyry" (2, 1, 1) in
+            // columns 6 and 5 alike.
+            foreach (int column in new[] { 6, 5 })
+            {
+                double[] row17 = Kinds(j2_3, Cell("j2_3", 17, column));
+                AssertKinds(j2_3, Cell("j2_3", 16, column), row17[0] + 5, row17[1] + 2.5, row17[2] + 2.5);
+            }
         }
     }
 }
