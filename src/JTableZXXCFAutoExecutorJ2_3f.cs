@@ -127,21 +127,13 @@ namespace Beldevo.Year_2018_Rep.JTableLibCollection
             {
                 case 412:
                 case 415:
-                    // Both flags are read once into locals and then used for all four columns, so
-                    // every column makes the same choice for rows 29 and 30.
-                    bool extendGaoZhongHasHuoShiBuZhu;
-                    bool extendGaoZhongHasMianFeiJiaoKeShu;
-
-                    extendGaoZhongHasHuoShiBuZhu = JTableZXXCFAutoExecutor.ExtendGaoZhongHasHuoShiBuZhu;
-                    extendGaoZhongHasMianFeiJiaoKeShu = JTableZXXCFAutoExecutor.ExtendGaoZhongHasMianFeiJiaoKeShu;
-
                     // Rows 27 to 30 are split first. Row 26 comes last with the four of them as
                     // its QiZhong cells.
                     this.SplitCell(this["$j2_3f[27,5]$"]);
                     this.SplitCell(this["$j2_3f[28,5]$"]);
                     // When the flag is false, row 29 is split with 0d and the NPJXSS values for
                     // 413 and 61 instead of the plain split.
-                    if (extendGaoZhongHasHuoShiBuZhu)
+                    if (JTableZXXCFAutoExecutor.ExtendGaoZhongHasHuoShiBuZhu)
                     {
                         this.SplitCell(this["$j2_3f[29,5]$"]);
                     }
@@ -150,7 +142,7 @@ namespace Beldevo.Year_2018_Rep.JTableLibCollection
                         this.SplitCell(this["$j2_3f[29,5]$"], true, 0d, JTableZXXCFAutoExecutor.NPJXSS[413], JTableZXXCFAutoExecutor.NPJXSS[61]);
                     }
                     // Row 30 follows the same rule, driven by the second flag.
-                    if (extendGaoZhongHasMianFeiJiaoKeShu)
+                    if (JTableZXXCFAutoExecutor.ExtendGaoZhongHasMianFeiJiaoKeShu)
                     {
                         this.SplitCell(this["$j2_3f[30,5]$"]);
                     }
@@ -165,7 +157,7 @@ namespace Beldevo.Year_2018_Rep.JTableLibCollection
                     // branch, columns 4 to 2 are not bounded by the column to their right.
                     this.SplitCell(this["$j2_3f[27,4]$"]);
                     this.SplitCell(this["$j2_3f[28,4]$"]);
-                    if (extendGaoZhongHasHuoShiBuZhu)
+                    if (JTableZXXCFAutoExecutor.ExtendGaoZhongHasHuoShiBuZhu)
                     {
                         this.SplitCell(this["$j2_3f[29,4]$"]);
                     }
@@ -173,7 +165,7 @@ namespace Beldevo.Year_2018_Rep.JTableLibCollection
                     {
                         this.SplitCell(this["$j2_3f[29,4]$"], true, 0d, JTableZXXCFAutoExecutor.NPJXSS[413], JTableZXXCFAutoExecutor.NPJXSS[61]);
                     }
-                    if (extendGaoZhongHasMianFeiJiaoKeShu)
+                    if (JTableZXXCFAutoExecutor.ExtendGaoZhongHasMianFeiJiaoKeShu)
                     {
                         this.SplitCell(this["$j2_3f[30,4]$"]);
                     }
@@ -184,7 +176,7 @@ namespace Beldevo.Year_2018_Rep.JTableLibCollection
                     this.SplitCellWithQiZhong(this["$j2_3f[26,4]$"], this["$j2_3f[27,4]$"], this["$j2_3f[28,4]$"], this["$j2_3f[29,4]$"], this["$j2_3f[30,4]$"]);
                     this.SplitCell(this["$j2_3f[27,3]$"]);
                     this.SplitCell(this["$j2_3f[28,3]$"]);
-                    if (extendGaoZhongHasHuoShiBuZhu)
+                    if (JTableZXXCFAutoExecutor.ExtendGaoZhongHasHuoShiBuZhu)
                     {
                         this.SplitCell(this["$j2_3f[29,3]$"]);
                     }
@@ -192,7 +184,7 @@ namespace Beldevo.Year_2018_Rep.JTableLibCollection
                     {
                         this.SplitCell(this["$j2_3f[29,3]$"], true, 0d, JTableZXXCFAutoExecutor.NPJXSS[413], JTableZXXCFAutoExecutor.NPJXSS[61]);
                     }
-                    if (extendGaoZhongHasMianFeiJiaoKeShu)
+                    if (JTableZXXCFAutoExecutor.ExtendGaoZhongHasMianFeiJiaoKeShu)
                     {
                         this.SplitCell(this["$j2_3f[30,3]$"]);
                     }
@@ -203,7 +195,7 @@ namespace Beldevo.Year_2018_Rep.JTableLibCollection
                     this.SplitCellWithQiZhong(this["$j2_3f[26,3]$"], this["$j2_3f[27,3]$"], this["$j2_3f[28,3]$"], this["$j2_3f[29,3]$"], this["$j2_3f[30,3]$"]);
                     this.SplitCell(this["$j2_3f[27,2]$"]);
                     this.SplitCell(this["$j2_3f[28,2]$"]);
-                    if (extendGaoZhongHasHuoShiBuZhu)
+                    if (JTableZXXCFAutoExecutor.ExtendGaoZhongHasHuoShiBuZhu)
                     {
                         this.SplitCell(this["$j2_3f[29,2]$"]);
                     }
@@ -211,7 +203,7 @@ namespace Beldevo.Year_2018_Rep.JTableLibCollection
                     {
                         this.SplitCell(this["$j2_3f[29,2]$"], true, 0d, JTableZXXCFAutoExecutor.NPJXSS[413], JTableZXXCFAutoExecutor.NPJXSS[61]);
                     }
-                    if (extendGaoZhongHasMianFeiJiaoKeShu)
+                    if (JTableZXXCFAutoExecutor.ExtendGaoZhongHasMianFeiJiaoKeShu)
                     {
                         this.SplitCell(this["$j2_3f[30,2]$"]);
                     }
