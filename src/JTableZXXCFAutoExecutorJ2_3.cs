@@ -313,11 +313,6 @@ namespace Beldevo.Year_2018_Rep.JTableLibCollection
 
                 case 415:
 
-                    // The two flags are read once, so every column of rows 29 and 30 follows the
-                    // same setting in this pass.
-                    bool ExtendGaoZhongHasHuoShiBuZhu = JTableZXXCFAutoExecutor.ExtendGaoZhongHasHuoShiBuZhu;
-                    bool ExtendGaoZhongHasMianFeiJiaoKeShu = JTableZXXCFAutoExecutor.ExtendGaoZhongHasMianFeiJiaoKeShu;
-
                     {
                         SplitCell(this["$j2_3[27,6]$"]);
 
